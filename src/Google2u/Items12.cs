@@ -114,5 +114,173 @@ namespace Google2u {
 			catalog_100,		//99
 		}
 	}
+	/// <summary>
+	/// Serializable so Unity can store and show the public string fields.
+	/// </summary>
+	[System.Serializable]
+	public class Items12Row : IGoogle2uRow
+	{
+		public string _Name;
+		public string _EN;
+		public string _ES;
+		public string _FR;
+		public string _pt_BR;
+		public string _RU;
+		public string _CN_Simplificado;
+		public string _CN_Tradicional;
+		public string _JPN;
+		public string _GER;
+		public string _ITA;
+		
+		/// <summary>
+		/// The id argument is accepted for the shared constructor shape but not stored. Every text
+		/// argument must be non-null, because Trim is called on each one. An empty string, as in a
+		/// column with no text yet, is kept as empty.
+		/// </summary>
+		public Items12Row(string __ID, string __Name, string __EN, string __ES, string __FR, string __pt_BR, string __RU, string __CN_Simplificado, string __CN_Tradicional, string __JPN, string __GER, string __ITA)
+		{
+			// Trimming strips leading and trailing whitespace and line breaks that come along with
+			// the sheet text.
+			_Name = __Name.Trim();
+			_EN = __EN.Trim();
+			_ES = __ES.Trim();
+			_FR = __FR.Trim();
+			_pt_BR = __pt_BR.Trim();
+			_RU = __RU.Trim();
+			_CN_Simplificado = __CN_Simplificado.Trim();
+			_CN_Tradicional = __CN_Tradicional.Trim();
+			_JPN = __JPN.Trim();
+			_GER = __GER.Trim();
+			_ITA = __ITA.Trim();
+		}
+		
+		// IGoogle2uRow Implementation
+		
+		public int Length { get { return 11; } }
+		
+		/// <summary>
+		/// Index order follows GetStringDataByIndex: 0 is the name, 1 to 10 the languages.
+		/// </summary>
+		public string this[int i]
+		{
+			get { return GetStringDataByIndex(i); }
+		}
+		
+		/// <summary>
+		/// Any index outside 0 to 10, including negatives, returns an empty string instead of
+		/// throwing. Callers cannot tell a bad index from an empty cell.
+		/// </summary>
+		public string GetStringDataByIndex(int index)
+		{
+			string rs = System.String.Empty;
+			switch (index)
+			{
+			case 0:
+				rs = _Name.ToString();
+				break;
+			case 1:
+				rs = _EN.ToString();
+				break;
+			case 2:
+				rs = _ES.ToString();
+				break;
+			case 3:
+				rs = _FR.ToString();
+				break;
+			case 4:
+				rs = _pt_BR.ToString();
+				break;
+			case 5:
+				rs = _RU.ToString();
+				break;
+			case 6:
+				rs = _CN_Simplificado.ToString();
+				break;
+			case 7:
+				rs = _CN_Tradicional.ToString();
+				break;
+			case 8:
+				rs = _JPN.ToString();
+				break;
+			case 9:
+				rs = _GER.ToString();
+				break;
+			case 10:
+				rs = _ITA.ToString();
+				break;
+			default:
+				break;
+			}
+			return rs;
+		}
+		
+		/// <summary>
+		/// Column ids are matched exactly and case-sensitively against the sheet headers, so "en"
+		/// or "Name " return an empty string just like an unknown column.
+		/// </summary>
+		public string GetStringData(string colID)
+		{
+			string rs = System.String.Empty;
+			switch (colID)
+			{
+			case "Name":
+				rs = _Name.ToString();
+				break;
+			case "EN":
+				rs = _EN.ToString();
+				break;
+			case "ES":
+				rs = _ES.ToString();
+				break;
+			case "FR":
+				rs = _FR.ToString();
+				break;
+			case "pt_BR":
+				rs = _pt_BR.ToString();
+				break;
+			case "RU":
+				rs = _RU.ToString();
+				break;
+			case "CN_Simplificado":
+				rs = _CN_Simplificado.ToString();
+				break;
+			case "CN_Tradicional":
+				rs = _CN_Tradicional.ToString();
+				break;
+			case "JPN":
+				rs = _JPN.ToString();
+				break;
+			case "GER":
+				rs = _GER.ToString();
+				break;
+			case "ITA":
+				rs = _ITA.ToString();
+				break;
+			default:
+				break;
+			}
+			return rs;
+		}
+		
+		/// <summary>
+		/// Debug text only, listing every column in index order with its header label.
+		/// </summary>
+		public override string ToString()
+		{
+			string rs = string.Empty;
+            rs += "{Name : " + _Name.ToString() + "} ";
+            rs += "{EN : " + _EN.ToString() + "} ";
+            rs += "{ES : " + _ES.ToString() + "} ";
+            rs += "{FR : " + _FR.ToString() + "} ";
+            rs += "{pt_BR : " + _pt_BR.ToString() + "} ";
+            rs += "{RU : " + _RU.ToString() + "} ";
+            rs += "{CN_Simplificado : " + _CN_Simplificado.ToString() + "} ";
+            rs += "{CN_Tradicional : " + _CN_Tradicional.ToString() + "} ";
+            rs += "{JPN : " + _JPN.ToString() + "} ";
+            rs += "{GER : " + _GER.ToString() + "} ";
+            rs += "{ITA : " + _ITA.ToString() + "} ";
+			return rs;
+		}
+	}
 	#endregion
 }

@@ -1,0 +1,120 @@
+namespace Google2u
+{
+	/// <summary>
+	/// One localized catalog entry of Items10: a display name plus ten language columns, in the
+	/// column order of the Items10 constructor's rows.
+	/// </summary>
+	[System.Serializable]
+	public class Items10Row : IGoogle2uRow
+	{
+		public string	_Name;
+		public string	_EN;
+		public string	_ES;
+		public string	_FR;
+		public string	_pt_BR;
+		public string	_RU;
+		public string	_CN_Simplificado;
+		public string	_CN_Tradicional;
+		public string	_JPN;
+		public string	_GER;
+		public string	_ITA;
+	
+		public Items10Row
+		(
+			string __ID
+			, string __Name
+			, string __EN
+			, string __ES
+			, string __FR
+			, string __pt_BR
+			, string __RU
+			, string __CN_Simplificado
+			, string __CN_Tradicional
+			, string __JPN
+			, string __GER
+			, string __ITA
+		)
+		{
+			this._Name = __Name.Trim();
+			this._EN = __EN.Trim();
+			this._ES = __ES.Trim();
+			this._FR = __FR.Trim();
+			this._pt_BR = __pt_BR.Trim();
+			this._RU = __RU.Trim();
+			this._CN_Simplificado = __CN_Simplificado.Trim();
+			this._CN_Tradicional = __CN_Tradicional.Trim();
+			this._JPN = __JPN.Trim();
+			this._GER = __GER.Trim();
+			this._ITA = __ITA.Trim();
+		}
+		
+		public int Length
+		{
+			get{ return 11; }
+		}
+		
+		public string this[int i]
+		{
+			get{
+				return GetStringDataByIndex(i);
+			}
+		}
+		
+		public string GetStringDataByIndex(int index)
+		{
+			string retVal = string.Empty;
+			switch(index) 
+			{
+				case 0: retVal = _Name.ToString(); break;
+				case 1: retVal = _EN.ToString(); break;
+				case 2: retVal = _ES.ToString(); break;
+				case 3: retVal = _FR.ToString(); break;
+				case 4: retVal = _pt_BR.ToString(); break;
+				case 5: retVal = _RU.ToString(); break;
+				case 6: retVal = _CN_Simplificado.ToString(); break;
+				case 7: retVal = _CN_Tradicional.ToString(); break;
+				case 8: retVal = _JPN.ToString(); break;
+				case 9: retVal = _GER.ToString(); break;
+				case 10: retVal = _ITA.ToString(); break;
+			}
+			return retVal;
+		}
+		
+		public string GetStringData(string colID)
+		{
+			string retVal = string.Empty;
+			switch(colID) 
+			{
+				case "Name":  retVal = this._Name.ToString(); break;
+				case "EN":  retVal = this._EN.ToString(); break;
+				case "ES":  retVal = this._ES.ToString(); break;
+				case "FR":  retVal = this._FR.ToString(); break;
+				case "pt_BR":  retVal = this._pt_BR.ToString(); break;
+				case "RU":  retVal = this._RU.ToString(); break;
+				case "CN_Simplificado":  retVal = this._CN_Simplificado.ToString(); break;
+				case "CN_Tradicional":  retVal = this._CN_Tradicional.ToString(); break;
+				case "JPN":  retVal = this._JPN.ToString(); break;
+				case "GER":  retVal = this._GER.ToString(); break;
+				case "ITA":  retVal = this._ITA.ToString(); break;
+			}
+			return retVal;
+		}
+		
+		public override string ToString()
+		{
+			string retVal = string.Empty;
+			retVal += "{" + "Name : " + this._Name.ToString() + "} ";
+			retVal += "{" + "EN : " + this._EN.ToString() + "} ";
+			retVal += "{" + "ES : " + this._ES.ToString() + "} ";
+			retVal += "{" + "FR : " + this._FR.ToString() + "} ";
+			retVal += "{" + "pt_BR : " + this._pt_BR.ToString() + "} ";
+			retVal += "{" + "RU : " + this._RU.ToString() + "} ";
+			retVal += "{" + "CN_Simplificado : " + this._CN_Simplificado.ToString() + "} ";
+			retVal += "{" + "CN_Tradicional : " + this._CN_Tradicional.ToString() + "} ";
+			retVal += "{" + "JPN : " + this._JPN.ToString() + "} ";
+			retVal += "{" + "GER : " + this._GER.ToString() + "} ";
+			retVal += "{" + "ITA : " + this._ITA.ToString() + "} ";
+			return retVal;
+		}
+	}
+}
