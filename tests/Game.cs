@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Text.RegularExpressions;
 using Xunit;
 
 // The in-process tests share the save folder setting and the console.
@@ -39,7 +40,7 @@ static class Game
 		string output = process.StandardOutput.ReadToEnd();
 		process.WaitForExit();
 		Assert.Equal(0, process.ExitCode);
-		return ("\n" + output).Split("\n> ");
+		return Regex.Split("\n" + output, "(?<=\n)> ");
 	}
 
 	public static string Prefs(string folder)
