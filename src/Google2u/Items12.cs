@@ -114,6 +114,7 @@ namespace Google2u {
 			catalog_100,		//99
 		}
 	}
+
 	/// <summary>
 	/// Serializable so Unity can store and show the public string fields.
 	/// </summary>
