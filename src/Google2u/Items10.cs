@@ -163,7 +163,7 @@ namespace Google2u
 			Rows.Add (new Items10Row("catalog_53", "Robert the cursed doll", "It can be seen moving by itself when no one is home.", "Cuando no hay nadie en casa se cambia de lugar.", "On peut la voir bouger seule quand la maison est vide.", "Quando não tem ninguém em casa, muda de lugar.", "Он ходит по дому, когда никого нет.", "无人在家时它会自己换位置。", "無人在家時它會自己換位置。", "誰も家にいない時に、勝手に動いてるみたい。", @"", "Si muove da sola per casa quando non c'è nessuno."));
 			// Must stay the last row. With 54 rows, (int)rowIds.catalog_54 = 53 is the highest
 			// index and Rows.Count is 54.
-			Rows.Add (new Items10Row("catalog_54", "RODs Photo", "Claimed to be evidence of extra dimensional creatures in movies.", "Qué bonito peluche, ideal para dormir.", "Serait la preuve de l'existence de créatures extra dimensionelles dans les films.", "Afirma ser evidência de criaturas extra dimensionais em filmes.", "Это признак потусторонних существ в фильмах.", "据说是电影中外空间生物的证据。", "據說是電影中外空間生物的證據。", "映像の中で、異次元の存在の証拠として扱われている。", @"", "E' usata come prova nei film della presenza di entità extra dimensionali."));
+			Rows.Add (new Items10Row("catalog_54", "RODs Photo", "Claimed to be evidence of extra dimensional creatures in movies.", "Se afirma que es evidencia de criaturas extradimensionales en películas.", "Serait la preuve de l'existence de créatures extra dimensionelles dans les films.", "Afirma ser evidência de criaturas extra dimensionais em filmes.", "Это признак потусторонних существ в фильмах.", "据说是电影中外空间生物的证据。", "據說是電影中外空間生物的證據。", "映像の中で、異次元の存在の証拠として扱われている。", @"", "E' usata come prova nei film della presenza di entità extra dimensionali."));
 
 		}
 
