@@ -23,7 +23,7 @@ namespace Google2u
 		public string	_GER;
 		public string	_ITA;
 	
-		static Dictionary<string, int> iw;
+		static Dictionary<string, int> m_mapping;
 		
 		public Items11Row
 		(
