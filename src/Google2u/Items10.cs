@@ -213,7 +213,7 @@ namespace Google2u
 			// Enum.Parse is case sensitive here, so "Catalog_1" fails. The parsed value becomes
 			// the list index. A null key throws ArgumentNullException, which derives from
 			// ArgumentException, so it is logged the same way as an unknown key.
-			try{result = (IGoogle2uRow)Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];} 
+			try{result = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];} 
 			catch(ArgumentException)
 			{
 				// An unknown or empty key is logged as an error and the method returns null
@@ -229,7 +229,7 @@ namespace Google2u
 		{
 			IGoogle2uRow result = null;
 			// The cast is plain, with no bounds check. The id indexes Rows as it stands.
-			try{result = (IGoogle2uRow)Rows[(int)in_RowID];} 
+			try{result = Rows[(int)in_RowID];} 
 			catch(KeyNotFoundException e)
 			{
 				Debug.LogError(in_RowID + " not found: " + e.Message);
@@ -245,7 +245,7 @@ namespace Google2u
         {
             Items10Row result = null;
             // Uses the same position rule as GetGenRow: (int)catalog_5 is 4, the fifth row added.
-            try { result = (Items10Row)Rows[(int)in_RowID]; }
+            try { result = Rows[(int)in_RowID]; }
             catch (KeyNotFoundException e)
             {
                 Debug.LogError(in_RowID + " not found: " + e.Message);
@@ -260,7 +260,7 @@ namespace Google2u
         public Items10Row GetRow(string in_RowString)
         {
             Items10Row result = null;
-            try { result = (Items10Row)Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)]; }
+            try { result = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)]; }
             catch (ArgumentException)
             {
                 // The message repeats the caller's string, so an empty key produces a message that

@@ -177,7 +177,7 @@ namespace Google2u {
 				// Enum.Parse also accepts a numeric string, so "3" returns Rows[3], which is
 				// catalog_4. A number outside 0 to 99 parses successfully and then fails on the
 				// list index.
-				retRow = (IGoogle2uRow)Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
+				retRow = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
 			} catch (ArgumentException) {
 				UnityEngine.Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
 			}
@@ -192,7 +192,7 @@ namespace Google2u {
 			IGoogle2uRow retRow = null;
 			try {
 				// The cast to int gives the list position directly: catalog_10 becomes 9.
-				retRow = (IGoogle2uRow)Rows[(int)in_RowID];
+				retRow = Rows[(int)in_RowID];
 			} catch (KeyNotFoundException e) {
 				UnityEngine.Debug.LogError(in_RowID + " not found: " + e.Message);
 			}
@@ -205,9 +205,7 @@ namespace Google2u {
 		public Items12Row GetRow(rowIds in_RowID) {
 			Items12Row retRow = null;
 			try {
-				// The element is already an Items12Row, so this cast just returns the stored
-				// reference.
-				retRow = (Items12Row)Rows[(int)in_RowID];
+				retRow = Rows[(int)in_RowID];
 			} catch (KeyNotFoundException e) {
 				UnityEngine.Debug.LogError(in_RowID + " not found: " + e.Message);
 			}
@@ -222,7 +220,7 @@ namespace Google2u {
 			Items12Row retRow = null;
 			try {
 				// Parsing "catalog_100" gives 99, the last valid index of Rows.
-				retRow = (Items12Row)Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
+				retRow = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
 			} catch (ArgumentException) {
 				UnityEngine.Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
 			}
