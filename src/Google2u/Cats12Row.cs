@@ -83,37 +83,37 @@ namespace Google2u
 			{
 			// Index order is the sheet order without ID: 0 is Name, 1 is EN, and 10 is ITA.
 			case 0:
-				result = System.Convert.ToString( this._Name );
+				result = this._Name;
 				break;
 			case 1:
-				result = System.Convert.ToString( this._EN );
+				result = this._EN;
 				break;
 			case 2:
-				result = System.Convert.ToString( this._ES );
+				result = this._ES;
 				break;
 			case 3:
-				result = System.Convert.ToString( this._FR );
+				result = this._FR;
 				break;
 			case 4:
-				result = System.Convert.ToString( this._pt_BR );
+				result = this._pt_BR;
 				break;
 			case 5:
-				result = System.Convert.ToString( this._RU );
+				result = this._RU;
 				break;
 			case 6:
-				result = System.Convert.ToString( this._CN_Simplificado );
+				result = this._CN_Simplificado;
 				break;
 			case 7:
-				result = System.Convert.ToString( this._CN_Tradicional );
+				result = this._CN_Tradicional;
 				break;
 			case 8:
-				result = System.Convert.ToString( this._JPN );
+				result = this._JPN;
 				break;
 			case 9:
-				result = System.Convert.ToString( this._GER );
+				result = this._GER;
 				break;
 			case 10:
-				result = System.Convert.ToString( this._ITA );
+				result = this._ITA;
 				break;
 			}
 			return result;
@@ -131,37 +131,37 @@ namespace Google2u
 			switch( colID )
 			{
 			case "Name":
-				result = System.Convert.ToString( this._Name );
+				result = this._Name;
 				break;
 			case "EN":
-				result = System.Convert.ToString( this._EN );
+				result = this._EN;
 				break;
 			case "ES":
-				result = System.Convert.ToString( this._ES );
+				result = this._ES;
 				break;
 			case "FR":
-				result = System.Convert.ToString( this._FR );
+				result = this._FR;
 				break;
 			case "pt_BR":
-				result = System.Convert.ToString( this._pt_BR );
+				result = this._pt_BR;
 				break;
 			case "RU":
-				result = System.Convert.ToString( this._RU );
+				result = this._RU;
 				break;
 			case "CN_Simplificado":
-				result = System.Convert.ToString( this._CN_Simplificado );
+				result = this._CN_Simplificado;
 				break;
 			case "CN_Tradicional":
-				result = System.Convert.ToString( this._CN_Tradicional );
+				result = this._CN_Tradicional;
 				break;
 			case "JPN":
-				result = System.Convert.ToString( this._JPN );
+				result = this._JPN;
 				break;
 			case "GER":
-				result = System.Convert.ToString( this._GER );
+				result = this._GER;
 				break;
 			case "ITA":
-				result = System.Convert.ToString( this._ITA );
+				result = this._ITA;
 				break;
 			}
 			return result;
@@ -175,17 +175,17 @@ namespace Google2u
 		{
 			string returnString = string.Empty;
 
-			returnString += "{" + "Name" + " : " + System.Convert.ToString( this._Name ) + "} ";
-			returnString += "{" + "EN" + " : " + System.Convert.ToString( this._EN ) + "} ";
-			returnString += "{" + "ES" + " : " + System.Convert.ToString( this._ES ) + "} ";
-			returnString += "{" + "FR" + " : " + System.Convert.ToString( this._FR ) + "} ";
-			returnString += "{" + "pt_BR" + " : " + System.Convert.ToString( this._pt_BR ) + "} ";
-			returnString += "{" + "RU" + " : " + System.Convert.ToString( this._RU ) + "} ";
-			returnString += "{" + "CN_Simplificado" + " : " + System.Convert.ToString( this._CN_Simplificado ) + "} ";
-			returnString += "{" + "CN_Tradicional" + " : " + System.Convert.ToString( this._CN_Tradicional ) + "} ";
-			returnString += "{" + "JPN" + " : " + System.Convert.ToString( this._JPN ) + "} ";
-			returnString += "{" + "GER" + " : " + System.Convert.ToString( this._GER ) + "} ";
-			returnString += "{" + "ITA" + " : " + System.Convert.ToString( this._ITA ) + "} ";
+			returnString += "{" + "Name" + " : " + this._Name + "} ";
+			returnString += "{" + "EN" + " : " + this._EN + "} ";
+			returnString += "{" + "ES" + " : " + this._ES + "} ";
+			returnString += "{" + "FR" + " : " + this._FR + "} ";
+			returnString += "{" + "pt_BR" + " : " + this._pt_BR + "} ";
+			returnString += "{" + "RU" + " : " + this._RU + "} ";
+			returnString += "{" + "CN_Simplificado" + " : " + this._CN_Simplificado + "} ";
+			returnString += "{" + "CN_Tradicional" + " : " + this._CN_Tradicional + "} ";
+			returnString += "{" + "JPN" + " : " + this._JPN + "} ";
+			returnString += "{" + "GER" + " : " + this._GER + "} ";
+			returnString += "{" + "ITA" + " : " + this._ITA + "} ";
 			return returnString;
 		}
 	}

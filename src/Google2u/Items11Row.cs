@@ -82,17 +82,17 @@ namespace Google2u
 			string retVal = string.Empty;
 			switch(index) 
 			{
-				case 0: retVal = _Name.ToString(); break;
-				case 1: retVal = _EN.ToString(); break;
-				case 2: retVal = _ES.ToString(); break;
-				case 3: retVal = _FR.ToString(); break;
-				case 4: retVal = _pt_BR.ToString(); break;
-				case 5: retVal = _RU.ToString(); break;
-				case 6: retVal = _CN_Simplificado.ToString(); break;
-				case 7: retVal = _CN_Tradicional.ToString(); break;
-				case 8: retVal = _JPN.ToString(); break;
-				case 9: retVal = _GER.ToString(); break;
-				case 10: retVal = _ITA.ToString(); break;
+				case 0: retVal = _Name; break;
+				case 1: retVal = _EN; break;
+				case 2: retVal = _ES; break;
+				case 3: retVal = _FR; break;
+				case 4: retVal = _pt_BR; break;
+				case 5: retVal = _RU; break;
+				case 6: retVal = _CN_Simplificado; break;
+				case 7: retVal = _CN_Tradicional; break;
+				case 8: retVal = _JPN; break;
+				case 9: retVal = _GER; break;
+				case 10: retVal = _ITA; break;
 			}
 			return retVal;
 		}
@@ -106,17 +106,17 @@ namespace Google2u
 			string retVal = string.Empty;
 			switch(colID) 
 			{
-				case "Name":  retVal = this._Name.ToString(); break;
-				case "EN":  retVal = this._EN.ToString(); break;
-				case "ES":  retVal = this._ES.ToString(); break;
-				case "FR":  retVal = this._FR.ToString(); break;
-				case "pt_BR":  retVal = this._pt_BR.ToString(); break;
-				case "RU":  retVal = this._RU.ToString(); break;
-				case "CN_Simplificado":  retVal = this._CN_Simplificado.ToString(); break;
-				case "CN_Tradicional":  retVal = this._CN_Tradicional.ToString(); break;
-				case "JPN":  retVal = this._JPN.ToString(); break;
-				case "GER":  retVal = this._GER.ToString(); break;
-				case "ITA":  retVal = this._ITA.ToString(); break;
+				case "Name":  retVal = this._Name; break;
+				case "EN":  retVal = this._EN; break;
+				case "ES":  retVal = this._ES; break;
+				case "FR":  retVal = this._FR; break;
+				case "pt_BR":  retVal = this._pt_BR; break;
+				case "RU":  retVal = this._RU; break;
+				case "CN_Simplificado":  retVal = this._CN_Simplificado; break;
+				case "CN_Tradicional":  retVal = this._CN_Tradicional; break;
+				case "JPN":  retVal = this._JPN; break;
+				case "GER":  retVal = this._GER; break;
+				case "ITA":  retVal = this._ITA; break;
 			}
 			return retVal;
 		}
@@ -124,17 +124,17 @@ namespace Google2u
 		public override string ToString()
 		{
 			string retVal = string.Empty;
-			retVal += "{" + "Name : " + this._Name.ToString() + "} ";
-			retVal += "{" + "EN : " + this._EN.ToString() + "} ";
-			retVal += "{" + "ES : " + this._ES.ToString() + "} ";
-			retVal += "{" + "FR : " + this._FR.ToString() + "} ";
-			retVal += "{" + "pt_BR : " + this._pt_BR.ToString() + "} ";
-			retVal += "{" + "RU : " + this._RU.ToString() + "} ";
-			retVal += "{" + "CN_Simplificado : " + this._CN_Simplificado.ToString() + "} ";
-			retVal += "{" + "CN_Tradicional : " + this._CN_Tradicional.ToString() + "} ";
-			retVal += "{" + "JPN : " + this._JPN.ToString() + "} ";
-			retVal += "{" + "GER : " + this._GER.ToString() + "} ";
-			retVal += "{" + "ITA : " + this._ITA.ToString() + "} ";
+			retVal += "{" + "Name : " + this._Name + "} ";
+			retVal += "{" + "EN : " + this._EN + "} ";
+			retVal += "{" + "ES : " + this._ES + "} ";
+			retVal += "{" + "FR : " + this._FR + "} ";
+			retVal += "{" + "pt_BR : " + this._pt_BR + "} ";
+			retVal += "{" + "RU : " + this._RU + "} ";
+			retVal += "{" + "CN_Simplificado : " + this._CN_Simplificado + "} ";
+			retVal += "{" + "CN_Tradicional : " + this._CN_Tradicional + "} ";
+			retVal += "{" + "JPN : " + this._JPN + "} ";
+			retVal += "{" + "GER : " + this._GER + "} ";
+			retVal += "{" + "ITA : " + this._ITA + "} ";
 			return retVal;
 		}
 	}

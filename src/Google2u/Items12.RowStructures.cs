@@ -177,37 +177,37 @@ namespace Google2u {
 			switch (index)
 			{
 			case 0:
-				rs = _Name.ToString();
+				rs = _Name;
 				break;
 			case 1:
-				rs = _EN.ToString();
+				rs = _EN;
 				break;
 			case 2:
-				rs = _ES.ToString();
+				rs = _ES;
 				break;
 			case 3:
-				rs = _FR.ToString();
+				rs = _FR;
 				break;
 			case 4:
-				rs = _pt_BR.ToString();
+				rs = _pt_BR;
 				break;
 			case 5:
-				rs = _RU.ToString();
+				rs = _RU;
 				break;
 			case 6:
-				rs = _CN_Simplificado.ToString();
+				rs = _CN_Simplificado;
 				break;
 			case 7:
-				rs = _CN_Tradicional.ToString();
+				rs = _CN_Tradicional;
 				break;
 			case 8:
-				rs = _JPN.ToString();
+				rs = _JPN;
 				break;
 			case 9:
-				rs = _GER.ToString();
+				rs = _GER;
 				break;
 			case 10:
-				rs = _ITA.ToString();
+				rs = _ITA;
 				break;
 			default:
 				break;
@@ -225,37 +225,37 @@ namespace Google2u {
 			switch (colID)
 			{
 			case "Name":
-				rs = _Name.ToString();
+				rs = _Name;
 				break;
 			case "EN":
-				rs = _EN.ToString();
+				rs = _EN;
 				break;
 			case "ES":
-				rs = _ES.ToString();
+				rs = _ES;
 				break;
 			case "FR":
-				rs = _FR.ToString();
+				rs = _FR;
 				break;
 			case "pt_BR":
-				rs = _pt_BR.ToString();
+				rs = _pt_BR;
 				break;
 			case "RU":
-				rs = _RU.ToString();
+				rs = _RU;
 				break;
 			case "CN_Simplificado":
-				rs = _CN_Simplificado.ToString();
+				rs = _CN_Simplificado;
 				break;
 			case "CN_Tradicional":
-				rs = _CN_Tradicional.ToString();
+				rs = _CN_Tradicional;
 				break;
 			case "JPN":
-				rs = _JPN.ToString();
+				rs = _JPN;
 				break;
 			case "GER":
-				rs = _GER.ToString();
+				rs = _GER;
 				break;
 			case "ITA":
-				rs = _ITA.ToString();
+				rs = _ITA;
 				break;
 			default:
 				break;
@@ -269,17 +269,17 @@ namespace Google2u {
 		public override string ToString()
 		{
 			string rs = string.Empty;
-            rs += "{Name : " + _Name.ToString() + "} ";
-            rs += "{EN : " + _EN.ToString() + "} ";
-            rs += "{ES : " + _ES.ToString() + "} ";
-            rs += "{FR : " + _FR.ToString() + "} ";
-            rs += "{pt_BR : " + _pt_BR.ToString() + "} ";
-            rs += "{RU : " + _RU.ToString() + "} ";
-            rs += "{CN_Simplificado : " + _CN_Simplificado.ToString() + "} ";
-            rs += "{CN_Tradicional : " + _CN_Tradicional.ToString() + "} ";
-            rs += "{JPN : " + _JPN.ToString() + "} ";
-            rs += "{GER : " + _GER.ToString() + "} ";
-            rs += "{ITA : " + _ITA.ToString() + "} ";
+            rs += "{Name : " + _Name + "} ";
+            rs += "{EN : " + _EN + "} ";
+            rs += "{ES : " + _ES + "} ";
+            rs += "{FR : " + _FR + "} ";
+            rs += "{pt_BR : " + _pt_BR + "} ";
+            rs += "{RU : " + _RU + "} ";
+            rs += "{CN_Simplificado : " + _CN_Simplificado + "} ";
+            rs += "{CN_Tradicional : " + _CN_Tradicional + "} ";
+            rs += "{JPN : " + _JPN + "} ";
+            rs += "{GER : " + _GER + "} ";
+            rs += "{ITA : " + _ITA + "} ";
 			return rs;
 		}
 	}
