@@ -30,7 +30,7 @@ public class TutorialManager : MonoBehaviour
 
     public List<CountTriggerPair> CountTriggerPairs = new List<CountTriggerPair>();
 
-    private int rollLimit;
+    private int rollCount;
 
 	public void TryEnableBoutiqueTutorialWindow()
 	{
@@ -119,16 +119,16 @@ public class TutorialManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Shows every object whose TriggerCount is at or below x and hides the rest; only an exact
-    /// match runs the one-time events. With x = 7 a pair at 4 just shows, one at 7 fires its event,
+    /// Shows every object whose TriggerCount is at or below count and hides the rest; only an exact
+    /// match runs the one-time events. With count = 7 a pair at 4 just shows, one at 7 fires its event,
     /// one at 9 hides.
     /// </summary>
-    public void UpdateCountTriggers(int x) {
+    public void UpdateCountTriggers(int count) {
         for (int i = 0; i < CountTriggerPairs.Count; i++)
         {
-            if(CountTriggerPairs[i].TriggerCount < x) {
+            if(CountTriggerPairs[i].TriggerCount < count) {
                 CountTriggerPairs[i].lObject.SetActive(true);
-            } else if(CountTriggerPairs[i].TriggerCount == x) {
+            } else if(CountTriggerPairs[i].TriggerCount == count) {
                 CountTriggerPairs[i].lObject.SetActive(true);
                 if(CountTriggerPairs[i].TriggerCount == 4) {
                     if(!PlayerPrefs.HasKey("MINITRIGGER")) {
@@ -168,11 +168,11 @@ public class TutorialManager : MonoBehaviour
             ItemManager.instance.UnlockedSkins = new HashSet<int>();
         }
         // From the second roll on the last-chance notice shows, because LockCatSkin ends rolling
-        // once rollLimit reaches 2.
-        if(rollLimit > 0) {
+        // once rollCount reaches 2.
+        if(rollCount > 0) {
             LastChance.SetActive(true);
         }
-        rollLimit++;
+        rollCount++;
 		Continue = false;
         RerrollCatSkins.SetActive(false);
         ConfirmButton.SetActive(false);
@@ -195,7 +195,7 @@ public class TutorialManager : MonoBehaviour
         SoundManager.instance.PlaySound("pop2");
         // On the first stop the player may confirm or reroll; on the second the skin is accepted
         // automatically.
-        if (rollLimit < 2)
+        if (rollCount < 2)
         {
             Continue = false;
             StopButton.SetActive(false);
