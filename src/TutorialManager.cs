@@ -289,7 +289,7 @@ public class TutorialManager : MonoBehaviour
         UnlockMoreCatsUI.SetActive(false);
         MoodTutorialWindow.SetActive(false);
         CustomAnaliticsEvents.TutorrialEvent("Tutorial7");
-        LastDialogueUI.gameObject.SetActive(true);
+        LastDialogueUI.SetActive(true);
         Cat.maincat.SaveCurrentSkin();
         SoundManager.instance.PlaySound("pop2");
     }
