@@ -17,14 +17,14 @@ public class _ResourcesDataCheck : MonoBehaviour
 
 	private void PrintSpriteCount(ref List<DressPair> pairs, string id)
 	{
-		int check = 0;
+		int count = 0;
 		for (int i = 0; i < pairs.Count; i++)
 		{
 			if (pairs[i]._shopSprite != null)
 			{
-				check++;
+				count++;
 			}
 		}
-		Debug.Log(id + " " + check);
+		Debug.Log(id + " " + count);
 	}
 }
